@@ -9,8 +9,8 @@ namespace Zenrolia.Licensing.Interface.Tests
         {
             Assert.False(new License("Studio", License.InternalUseLicensesStarter - 1).InternalUsedOnly);
             Assert.True(new License("Studio", License.InternalUseLicensesStarter).InternalUsedOnly);
-            Assert.False(new License("Studio", License.InternalUseLicensesStarter - 1, LicenseType.Local).InternalUsedOnly);
-            Assert.True(new License("Studio", License.InternalUseLicensesStarter, LicenseType.Network).InternalUsedOnly);
+            Assert.False(new License("Studio", 8999, LicenseType.Local).InternalUsedOnly);
+            Assert.True(new License("Studio", 9000, LicenseType.Network).InternalUsedOnly);
         }
 
         [Fact]
